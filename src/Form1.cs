@@ -2,6 +2,8 @@ using System;
 using System.Linq;
 using System.Text;
 using System.IO;
+using System.Net;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using System.Text.RegularExpressions;
 using Microsoft.VisualBasic;
@@ -11,6 +13,13 @@ namespace FolderAndFavoriteMakerFromWebsitesData
 {
     public partial class Form1 : Form
     {
+        private string[] TvKyoku;
+
+        public Form1()
+        {
+            InitializeComponent();
+        }
+
         private async void btnMakeFolderOrFavorite_Click(object sender, EventArgs e)
         {
             int i, j;
@@ -1228,6 +1237,104 @@ if (htmlString.Substring(i, 1) == ">" & tableSN >= 1 & tableSN != tableEN)
             MessageBox.Show(MBSA);
             Console.WriteLine(MBSA + "\r\n");
             MBSA = "";
+        }
+
+        private async Task<string> ReadFromUrlAsyncUTF8(Uri url)
+        {
+            using (WebClient wc = new WebClient() { Encoding = Encoding.UTF8 }) { return await wc.DownloadStringTaskAsync(url); }
+        }
+
+        private async Task<string> ReadFromUrlAsyncSjis(Uri url)
+        {
+            using (WebClient wc = new WebClient() { Encoding = Encoding.GetEncoding("shift_jis") }) { return await wc.DownloadStringTaskAsync(url); }
+        }
+
+        private string abc123ToHankaku(string s)
+        {
+            return Regex.Replace(s, "[０-９Ａ-Ｚａ-ｚ]", m => ((char)(m.Value[0] - 0xFEE0)).ToString());
+        }
+
+        private void Form1_Load(object sender, EventArgs e)
+        {
+            rbtExecuteTittleFolderMake_CheckedChanged(sender, e);
+            rbtSelectionOfPositeC_CheckedChanged(sender, e);
+        }
+
+        private void btnEnd_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
+        private void btnTopOfFolderRef_Click(object sender, EventArgs e)
+        {
+            FolderBrowserDialog fbd = new FolderBrowserDialog();
+            if (fbd.ShowDialog(this) == DialogResult.OK) { lblTopOfFolder.Text = fbd.SelectedPath; }
+        }
+
+        private void btnKeepedDataFileChoice_Click(object sender, EventArgs e)
+        {
+            OpenFileDialog ofd = new OpenFileDialog();
+            if (ofd.ShowDialog(this) == DialogResult.OK) { lblKeepedDataFileDisp.Text = ofd.FileName; }
+        }
+
+        private void btnKeepedSSettingFileChoice_Click(object sender, EventArgs e)
+        {
+            OpenFileDialog ofd = new OpenFileDialog();
+            if (ofd.ShowDialog(this) == DialogResult.OK) { lblKeepedSettingFileDisp.Text = ofd.FileName; }
+        }
+
+        private void rbtExecuteTittleFolderMake_CheckedChanged(object sender, EventArgs e)
+        {
+            if (rbtExecuteFavoritesMake.Checked == true) { btnMakeFolderOrFavorite.Text = "[お気に入り]の作成を実行する"; } else { btnMakeFolderOrFavorite.Text = "番組タイトルのフォルダの作成を実行する"; }
+            tlpFavoriteAddKind.Enabled = rbtExecuteFavoritesMake.Checked;
+        }
+
+        private void rbtExecuteFavoritesMake_CheckedChanged(object sender, EventArgs e)
+        {
+            rbtExecuteTittleFolderMake_CheckedChanged(sender, e);
+        }
+
+        private void rbtSelectionOfPositeC_CheckedChanged(object sender, EventArgs e)
+        {
+            tlpSetting.Enabled = rbtSelectionOfPositeC.Checked;
+        }
+
+        private void rbtSelectionOfTerebiruMainichi_CheckedChanged(object sender, EventArgs e)
+        {
+            rbtSelectionOfPositeC_CheckedChanged(sender, e);
+        }
+
+        private void btnFavorite2ndFolderNameClear_Click(object sender, EventArgs e)
+        {
+            txb2ndFolderNameLeft.Text = "";
+            txb2ndFolderNameRight.Text = "";
+        }
+
+        private void btnFavorite2ndFolderNameAnimeInitialize_Click(object sender, EventArgs e)
+        {
+            txb2ndFolderNameLeft.Text = "anime(番組名別・";
+            txb2ndFolderNameRight.Text = ")";
+        }
+
+        private void btnFavorite2ndFolderNameDramaInitialize_Click(object sender, EventArgs e)
+        {
+            txb2ndFolderNameLeft.Text = "drama(番組名別・";
+            txb2ndFolderNameRight.Text = ")";
+        }
+
+        private void btnFavorite2ndFolderNameWrite_Click(object sender, EventArgs e)
+        {
+            File.WriteAllLines(AppDomain.CurrentDomain.BaseDirectory + "2ndFolderName.txt", new string[] { txb2ndFolderNameLeft.Text, txb2ndFolderNameRight.Text });
+        }
+
+        private void btnFavorite2ndFolderNameRead_Click(object sender, EventArgs e)
+        {
+            if (File.Exists(AppDomain.CurrentDomain.BaseDirectory + "2ndFolderName.txt") == true)
+            {
+                string[] lines = File.ReadAllLines(AppDomain.CurrentDomain.BaseDirectory + "2ndFolderName.txt");
+                txb2ndFolderNameLeft.Text = lines[0];
+                txb2ndFolderNameRight.Text = lines[1];
+            }
         }
     }
 }
