@@ -72,7 +72,7 @@ namespace FolderAndFavoriteMakerFromWebsitesData
             if (rbtMakeFolderOfThisSeazenStartProgramWithoutRevival.Checked == true) { MBS += rbtMakeFolderOfThisSeazenStartProgramWithoutRevival.Text; }
             if (rbtMakeFolderOfThisSeazenStartProgramWithRevival.Checked == true) { MBS += rbtMakeFolderOfThisSeazenStartProgramWithRevival.Text; }
             if (rbtMakeFolderOfAllProgram.Checked == true) { MBS += rbtMakeFolderOfAllProgram.Text; }
-            if (rbtProgramNameSizeChangeFromFullToHalf.Checked == true) { MBS += rbtProgramNameSizeChangeFromFullToHalf.Text; }
+            if (rbtAddStoryNumToAlreadyMadeFolder.Checked == true) { MBS += rbtAddStoryNumToAlreadyMadeFolder.Text; }
             MBS += "\r\n";
             MBS += gpbBaikakuToHankaku.Text + "：";
             if (rbtProgramNameSizeChangeFromFullToHalf.Checked == true) { MBS += rbtProgramNameSizeChangeFromFullToHalf.Text; }
@@ -319,7 +319,6 @@ namespace FolderAndFavoriteMakerFromWebsitesData
                                                     if (rbtFavoriteKoushikiMake.Checked == true & KoushikiLinkExist == true)
                                                     {
                                                         KoushikiShortcutPath = lblTopOfFolder.Text + "\\" + InitialLiteretureKind + "\\" + ss + "\\" + ProgramName + "\\" + ProgramName + " - 公式サイト.url";
-                                                        KoushikiTargetUrl = abc123ToHankaku(htmlString.Substring(KoushikiLinkSX, KoushikiLinkEX - KoushikiLinkSX + 1));
                                                         StreamWriter swKoushiki = new StreamWriter(KoushikiShortcutPath, false, enc);
                                                         swKoushiki.WriteLine("[InternetShortcut]");
                                                         swKoushiki.WriteLine("URL=" + KoushikiTargetUrl);

@@ -79,6 +79,7 @@ public class JobTests : IDisposable
             "anime(番組名別・英数)/A/ABC物語[全10話]",
             "anime(番組名別・漢字)/し・漢字/進撃の庭[全24話]"), Leaves(top + "/a"));
         Assert.Contains("TOKYO MX BS11 \r\n が表示設定されています。", log);
+        Assert.Contains("フォルダを作成する番組について：今期開始の番組のみ作成する(再放送を含まない)\r\n", log);
 
         Choose("rbtMakeProgramName");
         Choose("rbtMakeFolderOfAllProgram");
@@ -101,10 +102,11 @@ public class JobTests : IDisposable
         Directory.CreateDirectory(top + "/a/anime(番組名別・カナ)/カ/ガラスの星");
         Directory.CreateDirectory(top + "/a/anime(番組名別・かな)/ほ/ぼくらの庭");
         Choose("rbtAddStoryNumToAlreadyMadeFolder");
-        Run(top + "/a");
+        string log = Run(top + "/a");
         Assert.Equal(Sorted(
             "anime(番組名別・カナ)/カ/ガラスの星[全12話]",
             "anime(番組名別・かな)/ほ/ぼくらの庭"), Leaves(top + "/a"));
+        Assert.Contains("フォルダを作成する番組について：既存のフォルダのみに話数を追加する\r\n", log);
     }
 
     [Fact]
@@ -125,12 +127,11 @@ public class JobTests : IDisposable
         {
             { "anime(番組名別・カナ)/カ/ガラスの星/ガラスの星 - ニコニコチャンネルアニメ.url", Shortcut("http://ch.nicovideo.jp/garasu") },
             { "anime(番組名別・カナ)/カ/ガラスの星/ガラスの星 - Wikipedia.url", Shortcut("https://ja.wikipedia.org/wiki/garasu") },
+            { "anime(番組名別・カナ)/カ/ガラスの星/ガラスの星 - 公式サイト.url", Shortcut("http://example.com/garasu/") },
             { "anime(番組名別・英数)/A/ABC物語/ABC物語 - Wikipedia.url", Shortcut("https://ja.wikipedia.org/wiki/abc") },
             { "anime(番組名別・漢字)/し・漢字/進撃の庭/進撃の庭 - 公式サイト.url", Shortcut("http://example.com/shingeki/") },
         };
-        var made = Shortcuts(top + "/a");
-        made.Remove("anime(番組名別・カナ)/カ/ガラスの星/ガラスの星 - 公式サイト.url");
-        Assert.Equal(expected.OrderBy(p => p.Key), made.OrderBy(p => p.Key));
+        Assert.Equal(expected.OrderBy(p => p.Key), Shortcuts(top + "/a").OrderBy(p => p.Key));
         Assert.Contains("[お気に入り]を作成する内容：　 ニコニコチャンネル：作成する Twitter：作成しない", log);
     }
 
