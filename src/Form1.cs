@@ -1328,9 +1328,10 @@ if (htmlString.Substring(i, 1) == ">" & tableSN >= 1 & tableSN != tableEN)
 
         private void btnFavorite2ndFolderNameRead_Click(object sender, EventArgs e)
         {
-            if (File.Exists(AppDomain.CurrentDomain.BaseDirectory + "2ndFolderName.txt") == true)
+            string path = AppDomain.CurrentDomain.BaseDirectory + "2ndFolderName.txt";
+            if (File.Exists(path) == true)
             {
-                string[] lines = File.ReadAllLines(AppDomain.CurrentDomain.BaseDirectory + "2ndFolderName.txt");
+                string[] lines = File.ReadAllLines(path);
                 txb2ndFolderNameLeft.Text = lines[0];
                 txb2ndFolderNameRight.Text = lines[1];
             }
