@@ -757,7 +757,7 @@ namespace FolderAndFavoriteMakerFromWebsitesData
                                         HanashiSuu = HanashiSuu.Replace("’", "'");
                                         HanashiSuu = HanashiSuu.Replace("｛", "{");
                                         HanashiSuu = HanashiSuu.Replace("｝", "}");
-                                        HanashiSuu = HanashiSuu.Replace(" ￣ ", "~");
+                                        HanashiSuu = HanashiSuu.Replace("￣", "~");
                                         HanashiSuu = HanashiSuu.Replace("「", "｢");
                                         HanashiSuu = HanashiSuu.Replace("」", "｣");
                                         HanashiSuu = HanashiSuu.Replace("、", "､");
@@ -1046,7 +1046,7 @@ namespace FolderAndFavoriteMakerFromWebsitesData
                                             MakeFolder=MakeFolder.Replace("’", "'");
                                             MakeFolder=MakeFolder.Replace("｛", "{");
                                             MakeFolder=MakeFolder.Replace("｝", "}");
-                                            MakeFolder=MakeFolder.Replace(" ￣ ", "~");
+                                            MakeFolder=MakeFolder.Replace("￣", "~");
                                             MakeFolder=MakeFolder.Replace("「", "｢");
                                             MakeFolder=MakeFolder.Replace("」", "｣");
                                             MakeFolder=MakeFolder.Replace("、", "､");
@@ -1188,7 +1188,7 @@ namespace FolderAndFavoriteMakerFromWebsitesData
                                 dtEN += 1;
                                 if (i <= htmlString.Length - 6) { if (dtSN == 1 & dtEN == 1) { SeriesAndProgramS3EX = i - 1; } }
                                 if (dtSN == 0 & dtEN == 1) { SeriesAndProgramN3EX = i - 1; }
-                                i += 5;
+                                i += 4;
                             }
                         }
                         if (i <= htmlString.Length - 5) { if (htmlString.Substring(i, 4) == "</a>" & tableSN >= 1 & tableSN != tableEN & trSN != trEN & tdSN != tdEN) { if (dtSN == 1 & dtEN == 0 & hutougouSN == 3 & hutougouEN == 2) { SeriesAndProgramS2EX = i - 1; ProgramNameSEX = i - 1; SeriesAndProgramS3SX = i + 4; } if (dtSN == 0 & dtEN == 0) { SeriesAndProgramN2EX = i - 1; ProgramNameNEX = i - 1; SeriesAndProgramN3SX = i + 4; } if (dtSN == 1 & dtEN == 0) { SeriesAndProgramIEX = i - 1; ProgramNameIEX = i - 1; } } }
