@@ -136,9 +136,9 @@ namespace FolderAndFavoriteMakerFromWebsitesData
                         {
                             hutougouSN += 1;
                             if (tableSN == 1 & tableEN == 0 & (trclSN == trclEN) & (trSN != trEN) & (tdSN != tdEN) & (labelSN == labelEN) & hutougouSN == 3 & hutougouEN == 2)
-                            { TvKyokuEX = i; if (htmlString.Substring(TvKyokuSX - 8, 7) == "checked") { TvKyokuN += 1; TvKyoku[TvKyokuN] = htmlString.Substring(TvKyokuSX + 1, TvKyokuEX - TvKyokuSX - 1); MBSA = TvKyoku[TvKyokuN].ToString() + " "; MBS += MBSA; } }
+                            { TvKyokuEX = i; if (htmlString.Substring(TvKyokuSX - 8, 7) == "checked") { TvKyokuN += 1; TvKyoku[TvKyokuN] = htmlString.Substring(TvKyokuSX + 1, TvKyokuEX - TvKyokuSX - 1); MBSA = TvKyoku[TvKyokuN] + " "; MBS += MBSA; } }
                             if (tableSN == 1 & tableEN == 0 & (trclSN != trclEN) & (trSN == trEN) & (tdSN != tdEN) & (labelSN == labelEN) & hutougouSN == 3 & hutougouEN == 2)
-                            { TvKyokuEX = i; if (htmlString.Substring(TvKyokuSX - 8, 7) == "checked") { TvKyokuN += 1; TvKyoku[TvKyokuN] = htmlString.Substring(TvKyokuSX + 1, TvKyokuEX - TvKyokuSX - 1); MBSA = TvKyoku[TvKyokuN].ToString() + " "; MBS += MBSA; } }
+                            { TvKyokuEX = i; if (htmlString.Substring(TvKyokuSX - 8, 7) == "checked") { TvKyokuN += 1; TvKyoku[TvKyokuN] = htmlString.Substring(TvKyokuSX + 1, TvKyokuEX - TvKyokuSX - 1); MBSA = TvKyoku[TvKyokuN] + " "; MBS += MBSA; } }
                         }
                     }
                     if (i <= htmlString.Length - 2) { if (htmlString.Substring(i, 1) == ">") { hutougouEN += 1; if (tableSN == 1 & tableEN == 0 & (trclSN == trclEN) & (trSN != trEN) & (tdSN != tdEN) & (labelSN != labelEN) & hutougouSN == 2 & hutougouEN == 2) { TvKyokuSX = i; } if (tableSN == 1 & tableEN == 0 & (trclSN != trclEN) & (trSN == trEN) & (tdSN != tdEN) & (labelSN != labelEN) & hutougouSN == 2 & hutougouEN == 2) { TvKyokuSX = i; } } }
@@ -273,7 +273,7 @@ namespace FolderAndFavoriteMakerFromWebsitesData
                                     if (chkKatakanaMake.Checked == true & Regex.IsMatch(ss, @"^[\p{IsKatakana}\u31F0-\u31FF\u3099-\u309C\uFF65-\uFF9F]+$"))
                                     {
                                         InitialLiteretureKind = txb2ndFolderNameLeft.Text + "カナ" + txb2ndFolderNameRight.Text;
-                                        if (rbtMakeProgramNameAndStoryNumber.Checked == false || HanashiSuu.ToString() == "")
+                                        if (rbtMakeProgramNameAndStoryNumber.Checked == false || HanashiSuu == "")
                                         {
                                             if (rbtAddStoryNumToAlreadyMadeFolder.Checked == false)
                                             {
@@ -354,7 +354,7 @@ namespace FolderAndFavoriteMakerFromWebsitesData
                                     if (chkHiraganaMake.Checked == true & Regex.IsMatch(ss, @"^\p{IsHiragana}+$"))
                                     {
                                         InitialLiteretureKind = txb2ndFolderNameLeft.Text + "かな" + txb2ndFolderNameRight.Text;
-                                        if (rbtMakeProgramNameAndStoryNumber.Checked == false || HanashiSuu.ToString() == "")
+                                        if (rbtMakeProgramNameAndStoryNumber.Checked == false || HanashiSuu == "")
                                         {
                                             if (rbtAddStoryNumToAlreadyMadeFolder.Checked == false)
                                             {
@@ -435,7 +435,7 @@ namespace FolderAndFavoriteMakerFromWebsitesData
                                     if (chkEisuuMake.Checked == true & Regex.IsMatch(ss, @"^[0-9]+$"))
                                     {
                                         InitialLiteretureKind = txb2ndFolderNameLeft.Text + "英数" + txb2ndFolderNameRight.Text;
-                                        if (rbtMakeProgramNameAndStoryNumber.Checked == false || HanashiSuu.ToString() == "")
+                                        if (rbtMakeProgramNameAndStoryNumber.Checked == false || HanashiSuu == "")
                                         {
                                             if (rbtAddStoryNumToAlreadyMadeFolder.Checked == false)
                                             {
@@ -516,7 +516,7 @@ namespace FolderAndFavoriteMakerFromWebsitesData
                                     if (chkEisuuMake.Checked == true & Regex.IsMatch(ss, @"^[a-zA-Z]+$"))
                                     {
                                         InitialLiteretureKind = txb2ndFolderNameLeft.Text + "英数" + txb2ndFolderNameRight.Text;
-                                        if (rbtMakeProgramNameAndStoryNumber.Checked == false || HanashiSuu.ToString() == "")
+                                        if (rbtMakeProgramNameAndStoryNumber.Checked == false || HanashiSuu == "")
                                         {
                                             if (rbtAddStoryNumToAlreadyMadeFolder.Checked == false)
                                             {
@@ -608,7 +608,7 @@ namespace FolderAndFavoriteMakerFromWebsitesData
                                             {
                                                 IL = InitialLiterature;
                                             }
-                                            if (rbtMakeProgramNameAndStoryNumber.Checked == false || HanashiSuu.ToString() == "")
+                                            if (rbtMakeProgramNameAndStoryNumber.Checked == false || HanashiSuu == "")
                                             {
                                                 if (rbtAddStoryNumToAlreadyMadeFolder.Checked == false)
                                                 {
@@ -820,7 +820,7 @@ namespace FolderAndFavoriteMakerFromWebsitesData
                                         ProgramName = ProgramName.Replace("〜", "～");
                                     }
                                 }
-                                if (tdSN == 10 & tdEN == 9) { if (htmlString.Substring(i, 22) == "<span class=\"kana_id\">") InitialLiterature = htmlString.Substring(i + 22, 1) ?? "";}
+                                if (tdSN == 10 & tdEN == 9) { if (htmlString.Substring(i, 22) == "<span class=\"kana_id\">") InitialLiterature = htmlString.Substring(i + 22, 1);}
                             }
                             if (htmlString.Substring(i, 1) == "\"")
                             {
