@@ -875,7 +875,6 @@ namespace FolderAndFavoriteMakerFromWebsitesData
                 int dtSN = 0, dtEN = 0, SeriesAndProgramS1SX = 0, SeriesAndProgramS1EX = 0, SeriesAndProgramS2SX = 0, SeriesAndProgramS2EX = 0, SeriesAndProgramS3SX = 0, SeriesAndProgramS3EX = 0, ProgramNameSSX = 0, ProgramNameSEX = 0, WebsiteLinkSSX = 0, WebsiteLinkSEX = 0, SeriesAndProgramN1SX = 0, SeriesAndProgramN1EX = 0, SeriesAndProgramN2SX = 0, SeriesAndProgramN2EX = 0, SeriesAndProgramN3SX = 0, SeriesAndProgramN3EX = 0, ProgramNameNSX = 0, ProgramNameNEX = 0, WebsiteLinkNSX = 0, WebsiteLinkNEX = 0, SeriesAndProgramISX = 0, SeriesAndProgramIEX = 0, ProgramNameISX = 0, ProgramNameIEX = 0, WebsiteLinkISX = 0, WebsiteLinkIEX = 0, dldtExistSX = 0, dldtExistEX = 0;
                 string SeriesAndProgram = "", WebsiteLink = "";
                 bool series = false, dldtExist = false;
-                Encoding enc = Encoding.GetEncoding("shift_jis");
                 Uri url = new Uri(lblKeepedDataFileDisp.Text);
                 htmlString = await ReadFromUrlAsyncSjis(url);
                 htmlString = htmlString.Replace("\r", "").Replace("\n", "").Replace("\t", "");
@@ -1069,7 +1068,6 @@ namespace FolderAndFavoriteMakerFromWebsitesData
                                         MakeFolder = MakeFolder.Replace("~", "￣");
                                         MakeFolder = MakeFolder.Replace("･", "・");
                                         MakeFolder = MakeFolder.Replace("〜", "～");
-                                        enc = Encoding.GetEncoding("UTF-8");
                                         Encoding enc_sjis = Encoding.GetEncoding("shift_jis");
 
                                         if (chkKatakanaMake.Checked == true & Regex.IsMatch(ss, @"^[\p{IsKatakana}\u31F0-\u31FF\u3099-\u309C\uFF65-\uFF9F]+$"))
