@@ -1225,8 +1225,8 @@ if (htmlString.Substring(i, 1) == ">" & tableSN >= 1 & tableSN != tableEN)
 
 
             Encoding LogEnc = Encoding.GetEncoding("shift_jis");
-            string ShortcutPath = lblTopOfFolder.Text + "\\FolderAndFavoriteMakerFromWebsitesData(" + DateTime.Now.ToString("yyyy年MM月dd日 HH時mm分ss秒") + ")_log.txt";
-            StreamWriter sw = new StreamWriter(ShortcutPath, false, LogEnc);
+            string LogPath = lblTopOfFolder.Text + "\\FolderAndFavoriteMakerFromWebsitesData(" + DateTime.Now.ToString("yyyy年MM月dd日 HH時mm分ss秒") + ")_log.txt";
+            StreamWriter sw = new StreamWriter(LogPath, false, LogEnc);
             sw.WriteLine(MBS);
             sw.Close();
             MBS = "";
