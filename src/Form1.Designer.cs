@@ -71,7 +71,7 @@ namespace FolderAndFavoriteMakerFromWebsitesData
             this.tlpSetting = new System.Windows.Forms.TableLayoutPanel();
             this.tableLayoutPanel7 = new System.Windows.Forms.TableLayoutPanel();
             this.tlpFavoriteAddKind = new System.Windows.Forms.TableLayoutPanel();
-            this.gpbConfigOfFavoritesMake = new System.Windows.Forms.Label();
+            this.lblConfigOfFavoritesMake = new System.Windows.Forms.Label();
             this.grpFolderNameUnderTopFolder.SuspendLayout();
             this.gpbExeJob.SuspendLayout();
             this.gpbWebsiteChoie.SuspendLayout();
@@ -942,7 +942,7 @@ namespace FolderAndFavoriteMakerFromWebsitesData
             this.tlpFavoriteAddKind.Controls.Add(this.pnlNikoniko, 0, 1);
             this.tlpFavoriteAddKind.Controls.Add(this.pnlWiki, 0, 3);
             this.tlpFavoriteAddKind.Controls.Add(this.pnlKoushiki, 0, 4);
-            this.tlpFavoriteAddKind.Controls.Add(this.gpbConfigOfFavoritesMake, 0, 0);
+            this.tlpFavoriteAddKind.Controls.Add(this.lblConfigOfFavoritesMake, 0, 0);
             this.tlpFavoriteAddKind.Location = new System.Drawing.Point(790, 312);
             this.tlpFavoriteAddKind.Name = "tlpFavoriteAddKind";
             this.tlpFavoriteAddKind.RowCount = 5;
@@ -954,14 +954,14 @@ namespace FolderAndFavoriteMakerFromWebsitesData
             this.tlpFavoriteAddKind.Size = new System.Drawing.Size(168, 234);
             this.tlpFavoriteAddKind.TabIndex = 133;
             // 
-            // gpbConfigOfFavoritesMake
+            // lblConfigOfFavoritesMake
             // 
-            this.gpbConfigOfFavoritesMake.AutoSize = true;
-            this.gpbConfigOfFavoritesMake.Location = new System.Drawing.Point(3, 0);
-            this.gpbConfigOfFavoritesMake.Name = "gpbConfigOfFavoritesMake";
-            this.gpbConfigOfFavoritesMake.Size = new System.Drawing.Size(162, 18);
-            this.gpbConfigOfFavoritesMake.TabIndex = 0;
-            this.gpbConfigOfFavoritesMake.Text = "[お気に入り]を作成する内容";
+            this.lblConfigOfFavoritesMake.AutoSize = true;
+            this.lblConfigOfFavoritesMake.Location = new System.Drawing.Point(3, 0);
+            this.lblConfigOfFavoritesMake.Name = "lblConfigOfFavoritesMake";
+            this.lblConfigOfFavoritesMake.Size = new System.Drawing.Size(162, 18);
+            this.lblConfigOfFavoritesMake.TabIndex = 0;
+            this.lblConfigOfFavoritesMake.Text = "[お気に入り]を作成する内容";
             // 
             // Form1
             // 
@@ -1088,6 +1088,6 @@ namespace FolderAndFavoriteMakerFromWebsitesData
         private System.Windows.Forms.TableLayoutPanel tlpSetting;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel7;
         private System.Windows.Forms.TableLayoutPanel tlpFavoriteAddKind;
-        private System.Windows.Forms.Label gpbConfigOfFavoritesMake;
+        private System.Windows.Forms.Label lblConfigOfFavoritesMake;
     }
 }

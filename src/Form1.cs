@@ -82,7 +82,7 @@ namespace FolderAndFavoriteMakerFromWebsitesData
             MBS += "\r\n";
             if (rbtExecuteFavoritesMake.Checked == true)
             {
-                MBS += gpbConfigOfFavoritesMake.Text + "：　";
+                MBS += lblConfigOfFavoritesMake.Text + "：　";
                 MBS += " " + lblNicochan.Text + "：";
                 if (rbtFavoriteNikoMake.Checked == true) { MBS += rbtFavoriteNikoMake.Text; }
                 if (rbtFavoriteNikoNotMake.Checked == true) { MBS += rbtFavoriteNikoNotMake.Text; }
